@@ -1,0 +1,18 @@
+using UnityEngine;
+
+/// <summary>
+/// Behaviour with no logic of its own.
+/// </summary>
+public class Island : MonoBehaviour {
+
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}
