@@ -1,5 +1,125 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+
 public partial class LanguageSystem 
 {
+	public const int LANGUAGE_ENGLISH				= 100;
+	public const int LANGUAGE_CHINESE_SIMPLIFIED	= 1000;
+	public const int LANGUAGE_CHINESE_TRADITIONAL	= 1100;
+	public const int LANGUAGE_JAPANESE				= 2000;
+	public const int LANGUAGE_FRENCH				= 3000;
+
+	public int m_currentLanguage = LANGUAGE_ENGLISH;
+
+	public LanguageGUISystem m_GUI;
+
+	/// <summary>
+	/// Item names by type, in English, Simplified and Traditional Chinese. The item types that have
+	/// no name of their own are called by their group and number in getObjectNameByType.
+	/// </summary>
+	static Dictionary<int, string[]> m_objectNames = new Dictionary<int, string[]>()
+	{
+		{ 1001, new string[] { "Rabbit", "小兔兔", "小兔兔" } },
+		{ 5200, new string[] { "Propeller", "螺旋桨", "螺旋槳" } },
+		{ 5201, new string[] { "Air Propeller", "空气螺旋桨", "空氣螺旋槳" } },
+		{ 5300, new string[] { "Wheel", "轮子", "輪子" } },
+		{ 5301, new string[] { "Big Wheel", "大轮子", "大輪子" } },
+		{ 5400, new string[] { "Piston", "伸缩杆", "伸縮桿" } },
+		{ 5401, new string[] { "Jumper Kit", "弹跳器", "彈跳器" } },
+		{ 5500, new string[] { "Rocket", "火箭", "火箭" } },
+		{ 5550, new string[] { "Big Rocket", "大火箭", "大火箭" } },
+		{ 5600, new string[] { "Rotator", "旋转器", "旋轉器" } },
+		{ 5601, new string[] { "Big Rotator", "大旋转器", "大旋轉器" } },
+		{ 5700, new string[] { "Gripper", "夹手", "夾手" } },
+		{ 5701, new string[] { "Claw", "爪子", "爪子" } },
+		{ 5710, new string[] { "Cannon", "大炮", "大炮" } },
+		{ 5750, new string[] { "Catapult", "投石器", "投石器" } },
+		{ 5800, new string[] { "Vacuum", "吸尘器", "吸塵器" } },
+		{ 5801, new string[] { "Magnet", "磁铁", "磁鐵" } },
+	};
+
+	public LanguageSystem()
+	{
+		// The language screen is made once, hidden, with English marked.
+		m_GUI = new LanguageGUISystem(GameEngine.m_CameraSecondary);
+		m_GUI.createGUIPrefab();
+		m_GUI.updateButtonDisplayActive(100);
+		m_GUI.hideGUI();
+	}
+
+	public void setLanguage(int language)
+	{
+		m_currentLanguage = language;
+	}
+
+	/// <summary>
+	/// Gives the text the font of the current language's script.
+	/// </summary>
+	public void setLanguageFont(Text text)
+	{
+		string fontName = "Fonts/Latin";
+
+		if( m_currentLanguage == LANGUAGE_CHINESE_SIMPLIFIED ) {
+			fontName = "Fonts/ChineseSimplified";
+		}
+		else if( m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL ) {
+			fontName = "Fonts/ChineseTraditional";
+		}
+		else if( m_currentLanguage == LANGUAGE_JAPANESE ) {
+			fontName = "Fonts/Japanese";
+		}
+
+		text.font = Resources.Load<Font>(fontName);
+	}
+
+	/// <summary>
+	/// Wraps s in a rich-text colour tag, so it stands out inside a Text.
+	/// </summary>
+	public string getHighlightedText(string s)
+	{
+		return "<color=#ffcc00>" + s + "</color>";
+	}
+
+	/// <summary>
+	/// The item's name in the current language. Japanese and French use the English names. An
+	/// unknown type or language gives empty text.
+	/// </summary>
+	public string getObjectNameByType(int type)
+	{
+		int column = -1;
+
+		if( m_currentLanguage == LANGUAGE_ENGLISH || m_currentLanguage == LANGUAGE_JAPANESE || m_currentLanguage == LANGUAGE_FRENCH ) {
+			column = 0;
+		}
+		else if( m_currentLanguage == LANGUAGE_CHINESE_SIMPLIFIED ) {
+			column = 1;
+		}
+		else if( m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL ) {
+			column = 2;
+		}
+
+		if( column < 0 ) {
+			return string.Empty;
+		}
+
+		if( m_objectNames.ContainsKey(type) ) {
+			return m_objectNames[type][column];
+		}
+
+		bool body = (type >= 0 && type <= 11) || (type >= 50 && type <= 71) || (type >= 200 && type <= 234) || (type >= 1001 && type <= 1007);
+		bool part = type == 5900 || type == 6200 || (type >= 6100 && type <= 6103);
+
+		if( body ) {
+			return new string[] { "Body ", "车身 ", "車身 " }[column] + type;
+		}
+		if( part ) {
+			return new string[] { "Part ", "零件 ", "零件 " }[column] + type;
+		}
+
+		return string.Empty;
+	}
+
 	/// <summary>
 	/// Returns one line of story-tutorial dialogue for the given world, level and step, in the
 	/// current language. Only world 2 has lines, with steps 0-18 for level 0, 0-23 for level 1 and

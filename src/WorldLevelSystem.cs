@@ -1,8 +1,98 @@
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
 
 public partial class WorldLevelSystem
 {
+			public const int MIN_WORLD = 1;		// the map editor
+			public const int MAX_WORLD = 10;
+
+			public int m_currentWorld = 2;
+			public LevelSystem m_levelSystem = new LevelSystem();
+
+			/// <summary>
+			/// The level-selection screen, with the world's name and, while its island is locked,
+			/// the unlock text.
+			/// </summary>
+			public PromptGUISystem m_GUI;
+
+			/// <summary>
+			/// Each world's island price, indexed by world; 0 means unlocked. The map editor and
+			/// the first world are open from the start.
+			/// </summary>
+			public List<int> m_islandPrices = new List<int>() { 0, 0, 0, 500, 1000, 1500, 2000, 2500, 3000, 3500, 4000 };
+
+			public WorldLevelSystem()
+			{
+				m_GUI = new PromptGUISystem();
+				m_GUI.Init("LevelSelectionGUI", GameEngine.m_CameraSecondary);
+				m_GUI.createGUIPrefab();
+				m_GUI.hideGUI();
+			}
+
+			/// <summary>
+			/// Makes world the current one, loads its levels and shows its name. Only world 5 has
+			/// level data here; the other worlds load no levels.
+			/// </summary>
+			public void reloadWorld(int world)
+			{
+				m_currentWorld = world;
+
+				m_levelSystem = new LevelSystem();
+				if (world == 5)
+				{
+					_preloadWorldLevel5(m_levelSystem);
+				}
+
+				Transform gui = m_GUI.m_prefabGUI.transform;
+
+				Text worldName = gui.FindChild("WorldName").GetComponent<Text>();
+				worldName.text = GameEngine.m_languageSystem.getWorldNameText(world);
+				GameEngine.m_languageSystem.setLanguageFont(worldName);
+
+				string unlock = string.Empty;
+				if (m_islandPrices[world] > 0)
+				{
+					unlock = GameEngine.m_languageSystem.getUnlockText() + "$ " + m_islandPrices[world];
+				}
+				Text unlockText = gui.FindChild("UnlockText").GetComponent<Text>();
+				unlockText.text = unlock;
+				GameEngine.m_languageSystem.setLanguageFont(unlockText);
+			}
+
+			public void nextWorld()
+			{
+				if (m_currentWorld < MAX_WORLD)
+				{
+					reloadWorld(m_currentWorld + 1);
+				}
+			}
+
+			public void prevWorld()
+			{
+				if (m_currentWorld > MIN_WORLD)
+				{
+					reloadWorld(m_currentWorld - 1);
+				}
+			}
+
+			/// <summary>
+			/// Buys the current island with the player's coins. Nothing happens when it is already
+			/// unlocked or the coins do not suffice.
+			/// </summary>
+			public void buyTicket(PlayerSystem player)
+			{
+				int price = m_islandPrices[m_currentWorld];
+				if (price == 0 || player.m_coins < price)
+				{
+					return;
+				}
+
+				player.m_coins -= price;
+				m_islandPrices[m_currentWorld] = 0;
+				reloadWorld(m_currentWorld);
+			}
+
 			/// <summary>
 			/// Appends one entry per level to each parallel list in levelSystem, so index N in
 			/// every list refers to the same level. All five blocks below must append to every list

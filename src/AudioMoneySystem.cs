@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class AudioMoneySystem
+{
+	public AudioClip m_audioBuyWithCoins;
+}
