@@ -177,7 +177,7 @@ public class AchievementSystem
 		m_criteria_video_ads.Add (1);
 		m_criteria_video_ads.Add (4); 
 		m_criteria_video_ads.Add (8);
-		m_criteria_video_ads.Add (15);
+		m_criteria_video_ads.Add (12);
 		m_criteria_video_ads.Add (25);
 		m_criteria_video_ads.Add (50);
 		

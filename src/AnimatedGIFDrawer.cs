@@ -31,9 +31,9 @@ public class AnimatedGIFDrawer : MonoBehaviour {
 			for (int x = 0; x < frame.Width; x++) {
 				for (int y = 0; y < frame.Height; y++) {
 					System.Drawing.Color sourceColor = frame.GetPixel(x, y);
-					// Columns are written mirrored (x becomes Width-1-x). Rows are copied in the
-					// same order.
-					frameTexture.SetPixel(frame.Width-1 - x, y, new Color32(sourceColor.R, sourceColor.G, sourceColor.B, sourceColor.A));
+					// GDI+ row 0 is the top and texture row 0 the bottom, so rows are flipped
+					// (y becomes Height-1-y). Columns are copied in the same order.
+					frameTexture.SetPixel(x, frame.Height-1 - y, new Color32(sourceColor.R, sourceColor.G, sourceColor.B, sourceColor.A));
 				}
 			}
 			// Apply uploads the pixels once, after all SetPixel calls for the frame are done.

@@ -79,15 +79,13 @@ public partial class LanguageSystem
 			}
 			else if (achievementType == 1005)
 			{
-				// In English, 1004, 1005 and 1006 all show the title "Captain", while the Chinese
-				// branches give each of them a different title.
-				str = this.getHighlightedText("Captain") + " unlocked.";
+				str = this.getHighlightedText("Colonel") + " unlocked.";
 				str += "\n";
 				str += "Rescued 250 people.";
 			}
 			else if (achievementType == 1006)
 			{
-				str = this.getHighlightedText("Captain") + " unlocked.";
+				str = this.getHighlightedText("General") + " unlocked.";
 				str += "\n";
 				str += "Rescued 500 people.";
 			}
