@@ -15,6 +15,12 @@ namespace UnityEngine
 		/// <summary>Empties the scene and sets the clock back to zero.</summary>
 		public static void Reset()
 		{
+			foreach (GameObject go in s_objects)
+			{
+				go.m_destroyed = true;
+				foreach (Component c in go.m_components)
+					c.m_destroyed = true;
+			}
 			s_objects.Clear();
 			s_destroys.Clear();
 			Time.frameCount = 0;
@@ -25,6 +31,7 @@ namespace UnityEngine
 
 		public static void RunFrame()
 		{
+			Time.frameCount++;
 			// Start, also for components that a Start adds, before any Update.
 			bool started = true;
 			while (started)
@@ -57,7 +64,6 @@ namespace UnityEngine
 					destroyNow(d.Key);
 				}
 			}
-			Time.frameCount++;
 		}
 
 		/// <summary>Runs frames until that much game time has passed.</summary>
