@@ -104,9 +104,8 @@ public class GifRecorder : MonoBehaviour
         m_Recorder.FlushMemory();       // delete memory
         m_Progress = 0;
         m_Recorder.StopAllCoroutines();
-        // Uses the folder and name set by the last Save; before any Save both are empty and the
-        // path is just "/".
-        string file = m_folderName + "/" + m_fileName;
+        // Deletes the GIF that the last Save asked the recorder to write, "<folder>/<name>.gif".
+        string file = m_folderName + "/" + m_fileName + ".gif";
         GameEngine.m_recorder.DeleteFile(file);
     }
 

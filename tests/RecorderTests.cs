@@ -98,6 +98,8 @@ public class RecorderTests
 		Host.Run(9f);
 		GameEngine.m_recorder.stopAndSave();
 		runUntil(() => GameEngine.m_recorder.isSaving());
+		// The worker may have written the file before the cancel: the cancel deletes it then.
+		SpinWait.SpinUntil(() => Directory.GetFiles(SAVE_FOLDER, "*.gif").Length > gifs, 60000);
 		GameEngine.m_recorder.CancelAll();
 		Host.RunFrame();
 
