@@ -25,7 +25,7 @@ public class AnimatedGIFDrawer : MonoBehaviour {
 			// Each frame is redrawn into a new bitmap of the full image size before its pixels are
 			// copied.
 			Bitmap frame = new Bitmap(gifImage.Width, gifImage.Height);
-			System.Drawing.Graphics.FromImage(frame).DrawImage(gifImage, System.Drawing.Point.Empty);
+			using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(frame)) graphics.DrawImage(gifImage, System.Drawing.Point.Empty);
 			
 			Texture2D frameTexture = new Texture2D(frame.Width, frame.Height);
 			for (int x = 0; x < frame.Width; x++) {
@@ -39,7 +39,9 @@ public class AnimatedGIFDrawer : MonoBehaviour {
 			// Apply uploads the pixels once, after all SetPixel calls for the frame are done.
 			frameTexture.Apply();
 			gifFrames.Add(frameTexture);
+			frame.Dispose();
 		}
+		gifImage.Dispose();
 	}
 	
 	private void OnGUI () {

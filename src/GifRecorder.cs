@@ -72,7 +72,7 @@ public class GifRecorder : MonoBehaviour
         m_Recorder.Record();
 
         // Runs on the Recorder's MonoBehaviour, so StopAllCoroutines on the Recorder is what stops
-        // this timer in stopAndSave, CancelRecord and CancelSave.
+        // this timer in Stop, stopAndSave, CancelRecord and CancelSave.
         m_Recorder.StartCoroutine(WaitingForRecording());
     }
 
@@ -86,6 +86,7 @@ public class GifRecorder : MonoBehaviour
         m_Recorder.Pause();
         m_Recorder.FlushMemory();
         m_Progress = 0;
+        m_Recorder.StopAllCoroutines();
     }
 
     public void CancelRecord()

@@ -91,8 +91,8 @@ public partial class LanguageSystem
 		}
 		else if( m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL )
 		{
-			s = "没有创作可储存"; s += "\n"; s += "\n";
-			s += "（储存失败）";
+			s = "沒有創作可儲存"; s += "\n"; s += "\n";
+			s += "（儲存失敗）";
 		}
 		else if ( m_currentLanguage == LANGUAGE_JAPANESE) 
 		{

@@ -3,17 +3,16 @@ using UnityEngine;
 public partial class LanguageSystem {
 
 	/// <summary>
-	/// Picks one praise line at random in the current language. Any language not matched below, and
-	/// any draw without an entry in its table, returns the empty string, so callers get an empty
-	/// string rather than null.
+	/// Picks one praise line at random in the current language. Any language not matched below
+	/// returns the empty string, so callers get an empty string rather than null.
 	/// </summary>
 	public string getRandomPraiseText() {
 		string s = string.Empty;
 		
 		// Random.Range with int arguments excludes the upper bound, so this draws 0 to 19, one
-		// chance in 20 for each entry. A new line added to a table is never picked unless this
-		// bound is raised to match.
-		int random_int = UnityEngine.Random.Range( 0, 20 );
+		// chance in 20 for each entry; the Japanese and French tables have 10 entries, so 0 to 9
+		// there. A new line added to a table is never picked unless its bound is raised to match.
+		int random_int = UnityEngine.Random.Range( 0, (m_currentLanguage == LANGUAGE_JAPANESE || m_currentLanguage == LANGUAGE_FRENCH) ? 10 : 20 );
 		
 		if( m_currentLanguage == LANGUAGE_ENGLISH ) {
 			if( random_int == 0 ) {
@@ -276,8 +275,9 @@ public partial class LanguageSystem {
 	public string getTouchedNarratorText() {
 		string s = string.Empty;
 
-		// The upper bound is exclusive, giving 0 to 10, so each entry has a 1 in 11 chance.
-		int random_int = UnityEngine.Random.Range( 0, 11 );
+		// The upper bound is exclusive, giving 0 to 10, so each entry has a 1 in 11 chance; the
+		// Japanese and French tables have 10 entries, so 0 to 9 there.
+		int random_int = UnityEngine.Random.Range( 0, (m_currentLanguage == LANGUAGE_JAPANESE || m_currentLanguage == LANGUAGE_FRENCH) ? 10 : 11 );
 		if( m_currentLanguage == LANGUAGE_ENGLISH ) {
 			if( random_int == 0 ) {
 				s = "If you like this game,";

@@ -244,7 +244,7 @@ public partial class LanguageSystem
 					}
 					else if(this.m_currentLanguage == LANGUAGE_CHINESE_SIMPLIFIED)
 					{
-						returnValue = "简直就是天才的設計！";
+						returnValue = "简直就是天才的设计！";
 					}
 					else if(this.m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL)
 					{
@@ -377,7 +377,7 @@ public partial class LanguageSystem
 					}
 					else if(this.m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL)
 					{
-						returnValue = "讓我來來嘗試操控那個";
+						returnValue = "讓我來嘗試操控那個";
 						returnValue += this.getHighlightedText(this.getObjectNameByType(5300));
 						returnValue += "！";
 					}
