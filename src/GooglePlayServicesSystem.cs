@@ -48,94 +48,94 @@ public class GooglePlayServicesSystem
         achievementTypes = new List<int>();
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_01");
-        achievementTypes.Add(1001);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_BRAVE_CITIZEN);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_02");
-        achievementTypes.Add(1002);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_BOYS_BRIGADE);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_03");
-        achievementTypes.Add(1003);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_SCOUT);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_04");
-        achievementTypes.Add(1004);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_CAPTAIN);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_05");
-        achievementTypes.Add(1005);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_COLONEL);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_06");
-        achievementTypes.Add(1006);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_GENERAL);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_07");
-        achievementTypes.Add(1);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_LITTLE_TOWNIE);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_08");
-        achievementTypes.Add(2);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_BIG_TOWNIE);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_09");
-        achievementTypes.Add(3);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_RICH_KID);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_10");
-        achievementTypes.Add(4);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_RICH_DAD);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_11");
-        achievementTypes.Add(5);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_MARSHAL);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_12");
-        achievementTypes.Add(6);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_MR_PRESIDENT);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_13");
-        achievementTypes.Add(2001);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_LITTLE_PILOT);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_14");
-        achievementTypes.Add(2002);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_EAGLE_PILOT);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_15");
-        achievementTypes.Add(2003);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_CHIEF_PILOT);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_16");
-        achievementTypes.Add(2004);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_ROYAL_PILOT);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_17");
-        achievementTypes.Add(2005);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_ASTRONAUT);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_18");
-        achievementTypes.Add(2006);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_ALIEN);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_19");
-        achievementTypes.Add(4001);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_PHOTOGRAPHER);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_20");
-        achievementTypes.Add(4002);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_SELFIER);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_21");
-        achievementTypes.Add(4003);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_TRAVELER);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_22");
-        achievementTypes.Add(4004);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_MICRO_BIOLOGIST);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_23");
-        achievementTypes.Add(4005);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_ASTRONOMER);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_24");
-        achievementTypes.Add(4006);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_FILM_MAKER);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_25");
-        achievementTypes.Add(3001);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_KINDER_GARTENER);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_26");
-        achievementTypes.Add(3002);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_STUDENT);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_27");
-        achievementTypes.Add(3003);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_HIGH_SCHOOLER);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_28");
-        achievementTypes.Add(3004);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_COLLEGER);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_29");
-        achievementTypes.Add(3005);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_GRADUATED);
 
         achievements.Add("YOUR_ACHIEVEMENT_ID_30");
-        achievementTypes.Add(3006);
+        achievementTypes.Add(AchievementSystem.ACHIEVEMENT_DOCTORAL);
     }
 
     public static void login(bool bShowNotification = true)
@@ -154,9 +154,9 @@ public class GooglePlayServicesSystem
                     achievementNotification.setupGUIPosition();
                     achievementNotification.showGUI();
 
-                    // Type 1 and 1006 pick how the notification looks for success and failure
-                    // respectively.
-                    achievementNotification.showAchievementType(1);
+                    // Little Townie and General pick how the notification looks for success and
+                    // failure respectively.
+                    achievementNotification.showAchievementType(AchievementSystem.ACHIEVEMENT_LITTLE_TOWNIE);
 
                     string contentText = GameEngine.m_languageSystem.getGooglePlayServicesAuthenticated(true);
                     achievementNotification.setContentText(contentText);
@@ -173,7 +173,7 @@ public class GooglePlayServicesSystem
                     achievementNotification.setupGUIPosition();
                     achievementNotification.showGUI();
 
-                    achievementNotification.showAchievementType(1006);
+                    achievementNotification.showAchievementType(AchievementSystem.ACHIEVEMENT_GENERAL);
 
                     string contentText = GameEngine.m_languageSystem.getGooglePlayServicesAuthenticated(false);
                     achievementNotification.setContentText(contentText);
@@ -233,14 +233,14 @@ public class GooglePlayServicesSystem
     }
 
     /// <summary>
-    /// Unknown criteria codes post nothing. Codes 5000, 5001 and 5002 never open the leaderboard,
-    /// even when bShowLeaderboard is true.
+    /// Unknown criteria codes post nothing. The three CRITERIA_TIME_* codes never open the
+    /// leaderboard, even when bShowLeaderboard is true.
     /// </summary>
     public static void postToLeaderboard(int criteriaType, bool bShowLeaderboard = true)
     {
         if (Social.localUser.authenticated)
         {
-            if (criteriaType == 1000)
+            if (criteriaType == AchievementSystem.CRITERIA_EARNED)
             {
                 Social.ReportScore(GameEngine.m_playerSystem.m_money_earned, leaderboard_earned, (bool success) =>
                 {
@@ -257,7 +257,7 @@ public class GooglePlayServicesSystem
                     }
                 });
             }
-            else if (criteriaType == 1)
+            else if (criteriaType == AchievementSystem.CRITERIA_FLYHEIGHT)
             {
                 Social.ReportScore(GameEngine.m_playerSystem.m_flyingRecord, leaderboard_flying, (bool success) =>
                 {
@@ -274,7 +274,7 @@ public class GooglePlayServicesSystem
                     }
                 });
             }
-            else if (criteriaType == 3000)
+            else if (criteriaType == AchievementSystem.CRITERIA_MISSIONS)
             {
                 Social.ReportScore(GameEngine.m_playerSystem.m_missionsCompleted, leaderboard_missions, (bool success) =>
                 {
@@ -291,7 +291,7 @@ public class GooglePlayServicesSystem
                     }
                 });
             }
-            else if (criteriaType == 2000)
+            else if (criteriaType == AchievementSystem.CRITERIA_RESCUED)
             {
                 Social.ReportScore(GameEngine.m_playerSystem.m_rescued, leaderboard_rescued, (bool success) =>
                 {
@@ -308,7 +308,7 @@ public class GooglePlayServicesSystem
                     }
                 });
             }
-            else if (criteriaType == 4000)
+            else if (criteriaType == AchievementSystem.CRITERIA_VIDEOADS)
             {
                 Social.ReportScore(GameEngine.m_playerSystem.m_videoAdsViewed, leaderboard_video_ads, (bool success) =>
                 {
@@ -325,7 +325,7 @@ public class GooglePlayServicesSystem
                     }
                 });
             }
-            else if (criteriaType == 5000)
+            else if (criteriaType == AchievementSystem.CRITERIA_TIME_PLAYED)
             {
                 Social.ReportScore(GameEngine.m_playerSystem.m_timePlay, leaderboard_time_played, (bool success) =>
                 {
@@ -339,7 +339,7 @@ public class GooglePlayServicesSystem
                     }
                 });
             }
-            else if (criteriaType == 5002)
+            else if (criteriaType == AchievementSystem.CRITERIA_TIME_MAP_EDITOR)
             {
                 Social.ReportScore(GameEngine.m_playerSystem.m_timeMapEditor, leaderboard_time_map_editor, (bool success) =>
                 {
@@ -353,7 +353,7 @@ public class GooglePlayServicesSystem
                     }
                 });
             }
-            else if (criteriaType == 5001)
+            else if (criteriaType == AchievementSystem.CRITERIA_TIME_DESIGNER)
             {
                 Social.ReportScore(GameEngine.m_playerSystem.m_timeDesigner, leaderboard_time_designer, (bool success) =>
                 {
@@ -376,27 +376,28 @@ public class GooglePlayServicesSystem
     }
 
     /// <summary>
-    /// Only codes 1000, 2000, 1, 3000 and 4000 have a leaderboard UI; other codes do nothing.
+    /// Only the earned, rescued, flying, missions and video ads codes have a leaderboard UI; other
+    /// codes do nothing.
     /// </summary>
     public static void showLeaderboard(int criteriaType)
     {
-        if (criteriaType == 1000)
+        if (criteriaType == AchievementSystem.CRITERIA_EARNED)
         {
             ((PlayGamesPlatform)Social.Active).ShowLeaderboardUI(leaderboard_earned);
         }
-        else if (criteriaType == 2000)
+        else if (criteriaType == AchievementSystem.CRITERIA_RESCUED)
         {
             ((PlayGamesPlatform)Social.Active).ShowLeaderboardUI(leaderboard_rescued);
         }
-        else if (criteriaType == 1)
+        else if (criteriaType == AchievementSystem.CRITERIA_FLYHEIGHT)
         {
             ((PlayGamesPlatform)Social.Active).ShowLeaderboardUI(leaderboard_flying);
         }
-        else if (criteriaType == 3000)
+        else if (criteriaType == AchievementSystem.CRITERIA_MISSIONS)
         {
             ((PlayGamesPlatform)Social.Active).ShowLeaderboardUI(leaderboard_missions);
         }
-        else if (criteriaType == 4000)
+        else if (criteriaType == AchievementSystem.CRITERIA_VIDEOADS)
         {
             ((PlayGamesPlatform)Social.Active).ShowLeaderboardUI(leaderboard_video_ads);
         }

@@ -14,9 +14,9 @@ public class LanguageButtonEvents : MonoBehaviour
 
     public void OnClickEnglish()
     {
-        // The language code and the button code differ (1000 vs 200, 1100 vs 300); only English
-        // uses 100 for both.
-        GameEngine.m_languageSystem.setLanguage(100);
+        // The language code and the button code differ (Simplified Chinese is button 200,
+        // Traditional Chinese 300); only English uses 100 for both.
+        GameEngine.m_languageSystem.setLanguage(LanguageSystem.LANGUAGE_ENGLISH);
         GameEngine.m_languageSystem.m_GUI.updateButtonDisplayActive(100);
 
         GameEngine.m_audioSystem.playButtonClick();
@@ -24,7 +24,7 @@ public class LanguageButtonEvents : MonoBehaviour
 
     public void OnClickChineseSimplified()
     {
-        GameEngine.m_languageSystem.setLanguage(1000);
+        GameEngine.m_languageSystem.setLanguage(LanguageSystem.LANGUAGE_CHINESE_SIMPLIFIED);
         GameEngine.m_languageSystem.m_GUI.updateButtonDisplayActive(200);
 
         GameEngine.m_audioSystem.playButtonClick();
@@ -32,7 +32,7 @@ public class LanguageButtonEvents : MonoBehaviour
 
     public void OnClickChineseTraditional()
     {
-        GameEngine.m_languageSystem.setLanguage(1100);
+        GameEngine.m_languageSystem.setLanguage(LanguageSystem.LANGUAGE_CHINESE_TRADITIONAL);
         GameEngine.m_languageSystem.m_GUI.updateButtonDisplayActive(300);
 
         GameEngine.m_audioSystem.playButtonClick();

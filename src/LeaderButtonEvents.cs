@@ -25,26 +25,26 @@ public class LeaderButtonEvents : MonoBehaviour
 	{
 		// The second argument is true here, while the level-selection screen posts every board
 		// with false.
-		GooglePlayServicesSystem.postToLeaderboard(1000, true);
+		GooglePlayServicesSystem.postToLeaderboard(AchievementSystem.CRITERIA_EARNED, true);
 	}
 
 	public void OnClickFlying()
 	{
-		GooglePlayServicesSystem.postToLeaderboard(1, true);
+		GooglePlayServicesSystem.postToLeaderboard(AchievementSystem.CRITERIA_FLYHEIGHT, true);
 	}
 
 	public void OnClickMissions()
 	{
-		GooglePlayServicesSystem.postToLeaderboard(3000, true);
+		GooglePlayServicesSystem.postToLeaderboard(AchievementSystem.CRITERIA_MISSIONS, true);
 	}
 
 	public void OnClickRescue()
 	{
-		GooglePlayServicesSystem.postToLeaderboard(2000, true);
+		GooglePlayServicesSystem.postToLeaderboard(AchievementSystem.CRITERIA_RESCUED, true);
 	}
 
 	public void OnClickVideoAds()
 	{
-		GooglePlayServicesSystem.postToLeaderboard(4000, true);
+		GooglePlayServicesSystem.postToLeaderboard(AchievementSystem.CRITERIA_VIDEOADS, true);
 	}
 }

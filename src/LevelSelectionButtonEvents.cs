@@ -27,17 +27,17 @@ public class LevelSelectionButtonEvents : MonoBehaviour
 	{
 		GameEngine.m_audioSystem.playButtonClick();
 		// The leaderboard state is entered first, and then every board code is posted with false
-		// before the popup is shown. This covers codes 5000-5002, which have no button on the
-		// leaderboard screen itself.
+		// before the popup is shown. This covers the three CRITERIA_TIME_* codes, which have no
+		// button on the leaderboard screen itself.
 		GameEngine.m_stateMachine.changeState(GameEngine.m_stateLeaderboards, null);
-		GooglePlayServicesSystem.postToLeaderboard(2000, false);
-		GooglePlayServicesSystem.postToLeaderboard(1000, false);
-		GooglePlayServicesSystem.postToLeaderboard(1, false);
-		GooglePlayServicesSystem.postToLeaderboard(3000, false);
-		GooglePlayServicesSystem.postToLeaderboard(4000, false);
-		GooglePlayServicesSystem.postToLeaderboard(5000, false);
-		GooglePlayServicesSystem.postToLeaderboard(5002, false);
-		GooglePlayServicesSystem.postToLeaderboard(5001, false);
+		GooglePlayServicesSystem.postToLeaderboard(AchievementSystem.CRITERIA_RESCUED, false);
+		GooglePlayServicesSystem.postToLeaderboard(AchievementSystem.CRITERIA_EARNED, false);
+		GooglePlayServicesSystem.postToLeaderboard(AchievementSystem.CRITERIA_FLYHEIGHT, false);
+		GooglePlayServicesSystem.postToLeaderboard(AchievementSystem.CRITERIA_MISSIONS, false);
+		GooglePlayServicesSystem.postToLeaderboard(AchievementSystem.CRITERIA_VIDEOADS, false);
+		GooglePlayServicesSystem.postToLeaderboard(AchievementSystem.CRITERIA_TIME_PLAYED, false);
+		GooglePlayServicesSystem.postToLeaderboard(AchievementSystem.CRITERIA_TIME_MAP_EDITOR, false);
+		GooglePlayServicesSystem.postToLeaderboard(AchievementSystem.CRITERIA_TIME_DESIGNER, false);
 		LeaderboardSystem.showGUI();
 	}
 
