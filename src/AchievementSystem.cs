@@ -132,8 +132,8 @@ public class AchievementSystem
 		m_criteria_earned.Add (100);
 		m_criteria_earned.Add (500); 
 		m_criteria_earned.Add (1500); 
-		m_criteria_earned.Add (CRITERIA_MISSIONS); 
-		m_criteria_earned.Add (CRITERIA_TIME_PLAYED); 
+		m_criteria_earned.Add (3000); 
+		m_criteria_earned.Add (5000); 
 		m_criteria_earned.Add (10000);
 		
 		m_bUnlockedEarned = new List<bool>();
@@ -145,8 +145,8 @@ public class AchievementSystem
 		// fly height criteria
 		m_criteria_flyheight = new List<int>();
 		m_criteria_flyheight.Add (100);
-		m_criteria_flyheight.Add (CRITERIA_RESCUED); 
-		m_criteria_flyheight.Add (CRITERIA_TIME_PLAYED); 
+		m_criteria_flyheight.Add (2000); 
+		m_criteria_flyheight.Add (5000); 
 		m_criteria_flyheight.Add (10000); 
 		m_criteria_flyheight.Add (100000); 
 		m_criteria_flyheight.Add (1000000);
@@ -162,7 +162,7 @@ public class AchievementSystem
 		m_criteria_missions.Add (2);
 		m_criteria_missions.Add (5); 
 		m_criteria_missions.Add (10);
-		m_criteria_missions.Add (TOTAL_ACHIEVEMENTS);
+		m_criteria_missions.Add (18);
 		m_criteria_missions.Add (30); 
 		m_criteria_missions.Add (45);
 		
