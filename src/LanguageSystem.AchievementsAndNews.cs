@@ -576,31 +576,29 @@ public partial class LanguageSystem
 	public string getCareerStatsText1()
 	{
 		string str = string.Empty;
-		int num = GameEngine.m_playerSystem.m_flyingRecord;
+		int flyingRecord = GameEngine.m_playerSystem.m_flyingRecord;
 		// The "N0" format adds group separators using the current culture, so 12345 shows as
 		// "12,345 m".
-		string str1 = string.Concat(num.ToString("N0"), " m");
+		string flyingRecordText = string.Concat(flyingRecord.ToString("N0"), " m");
 		// From 1000 m up the record is shown in km with three decimals, so 12345 shows as "12.345
 		// km". getCareerStatsText2 uses two decimals for the same value.
-		if (num >= 1000)
+		if (flyingRecord >= 1000)
 		{
-			str1 = string.Concat((num / 1000f).ToString("N3"), " km");
+			flyingRecordText = string.Concat((flyingRecord / 1000f).ToString("N3"), " km");
 		}
 		if (this.m_currentLanguage == LANGUAGE_ENGLISH)
 		{
-			object[] objArray = new object[] { "Missions Completed ", this.getHighlightedText(GameEngine.m_playerSystem.m_missionsCompleted.ToString("N0")), "\n", "Career Rescued ", this.getHighlightedText(GameEngine.m_playerSystem.m_rescued.ToString("N0")), " ppl", "\n", "Earned Coins  ", this.getHighlightedText(string.Concat("$ ", GameEngine.m_playerSystem.m_money_earned.ToString("N0"))), "\n", "Flying Record ", this.getHighlightedText(str1), "\n", "Video Ads viewed ", this.getHighlightedText(GameEngine.m_playerSystem.m_videoAdsViewed.ToString("N0")) };
-			str = string.Concat(objArray);
+			str = string.Concat(new object[] { "Missions Completed ", this.getHighlightedText(GameEngine.m_playerSystem.m_missionsCompleted.ToString("N0")), "\n", "Career Rescued ", this.getHighlightedText(GameEngine.m_playerSystem.m_rescued.ToString("N0")), " ppl", "\n", "Earned Coins  ", this.getHighlightedText(string.Concat("$ ", GameEngine.m_playerSystem.m_money_earned.ToString("N0"))), "\n", "Flying Record ", this.getHighlightedText(flyingRecordText), "\n", "Video Ads viewed ", this.getHighlightedText(GameEngine.m_playerSystem.m_videoAdsViewed.ToString("N0")) });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_SIMPLIFIED)
 		{
 			// The Chinese lines add "人" as a unit after the rescued count. The empty string in
 			// this array adds nothing to the text.
-			object[] objArray1 = new object[] { "完成任务 ", this.getHighlightedText(GameEngine.m_playerSystem.m_missionsCompleted.ToString("N0")), "\n", "拯救人数 ", this.getHighlightedText(GameEngine.m_playerSystem.m_rescued.ToString("N0")), "人", "\n", "累积赚取 ", this.getHighlightedText(string.Concat("$ ", GameEngine.m_playerSystem.m_money_earned.ToString("N0"))), "\n", "飞行纪录 ", this.getHighlightedText(str1), "\n", "广告影片观看", "", this.getHighlightedText(GameEngine.m_playerSystem.m_videoAdsViewed.ToString("N0")) };
-			str = string.Concat(objArray1);
+			str = string.Concat(new object[] { "完成任务 ", this.getHighlightedText(GameEngine.m_playerSystem.m_missionsCompleted.ToString("N0")), "\n", "拯救人数 ", this.getHighlightedText(GameEngine.m_playerSystem.m_rescued.ToString("N0")), "人", "\n", "累积赚取 ", this.getHighlightedText(string.Concat("$ ", GameEngine.m_playerSystem.m_money_earned.ToString("N0"))), "\n", "飞行纪录 ", this.getHighlightedText(flyingRecordText), "\n", "广告影片观看", "", this.getHighlightedText(GameEngine.m_playerSystem.m_videoAdsViewed.ToString("N0")) });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL)
 		{
-			str = string.Concat(new object[] { "完成任務 ", this.getHighlightedText(GameEngine.m_playerSystem.m_missionsCompleted.ToString("N0")), "\n", "拯救人數 ", this.getHighlightedText(GameEngine.m_playerSystem.m_rescued.ToString("N0")), "人", "\n", "累積賺取 ", this.getHighlightedText(string.Concat("$ ", GameEngine.m_playerSystem.m_money_earned.ToString("N0"))), "\n", "飛行紀錄 ", this.getHighlightedText(str1), "\n", "廣告影片觀看", "", this.getHighlightedText(GameEngine.m_playerSystem.m_videoAdsViewed.ToString("N0")) });
+			str = string.Concat(new object[] { "完成任務 ", this.getHighlightedText(GameEngine.m_playerSystem.m_missionsCompleted.ToString("N0")), "\n", "拯救人數 ", this.getHighlightedText(GameEngine.m_playerSystem.m_rescued.ToString("N0")), "人", "\n", "累積賺取 ", this.getHighlightedText(string.Concat("$ ", GameEngine.m_playerSystem.m_money_earned.ToString("N0"))), "\n", "飛行紀錄 ", this.getHighlightedText(flyingRecordText), "\n", "廣告影片觀看", "", this.getHighlightedText(GameEngine.m_playerSystem.m_videoAdsViewed.ToString("N0")) });
 		}
 		return str;
 	}
@@ -612,135 +610,121 @@ public partial class LanguageSystem
 	public string getCareerStatsText2()
 	{
 		string str = string.Empty;
-		int num = GameEngine.m_playerSystem.m_flyingRecord;
-		string str1 = string.Concat(num.ToString("N0"), " m");
-		if (num >= 1000)
+		int flyingRecord = GameEngine.m_playerSystem.m_flyingRecord;
+		string flyingRecordText = string.Concat(flyingRecord.ToString("N0"), " m");
+		if (flyingRecord >= 1000)
 		{
-			// The cast to float keeps the fraction. Integer division would drop it, so 12345 shows
-			// as "12.35 km" and not "12 km".
-			float single = (float)num / 1000f;
-			str1 = string.Concat(single.ToString("N2"), " km");
+			// Dividing by a float keeps the fraction. Integer division would drop it, so 12345
+			// shows as "12.35 km" and not "12 km".
+			flyingRecordText = string.Concat((flyingRecord / 1000f).ToString("N2"), " km");
 		}
-		string str2 = string.Empty;
-		string str3 = string.Empty;
-		string str4 = string.Empty;
-		string str5 = string.Empty;
-		string str6 = string.Empty;
+		string timePlayText = string.Empty;
+		string timeDesignerText = string.Empty;
+		string timeMapEditorText = string.Empty;
+		string timePracticalText = string.Empty;
+		string timeShoppingText = string.Empty;
 		// The time fields are counted in seconds. For example, 3725 s gives 1 hour, with 125 s
 		// left over, which splits into 2 minutes and 5 seconds, shown as "1h 2m 5s". Minutes and
 		// seconds are not zero-padded.
-		int timePlay = GameEngine.m_playerSystem.m_timePlay / 3600;
-		int num1 = GameEngine.m_playerSystem.m_timePlay % 3600;
-		int num2 = num1 / 60;
-		int num3 = num1 % 60;
+		int playHours = GameEngine.m_playerSystem.m_timePlay / 3600;
+		int playRemainder = GameEngine.m_playerSystem.m_timePlay % 3600;
+		int playMinutes = playRemainder / 60;
+		int playSeconds = playRemainder % 60;
 		if (this.m_currentLanguage == LANGUAGE_ENGLISH)
 		{
-			str2 = string.Concat(new string[] { timePlay.ToString(), "h ", num2.ToString(), "m ", num3.ToString(), "s" });
+			timePlayText = string.Concat(new string[] { playHours.ToString(), "h ", playMinutes.ToString(), "m ", playSeconds.ToString(), "s" });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_SIMPLIFIED)
 		{
-			str2 = string.Concat(new string[] { timePlay.ToString(), "时 ", num2.ToString(), "分 ", num3.ToString(), "秒" });
+			timePlayText = string.Concat(new string[] { playHours.ToString(), "时 ", playMinutes.ToString(), "分 ", playSeconds.ToString(), "秒" });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL)
 		{
-			str2 = string.Concat(new string[] { timePlay.ToString(), "時 ", num2.ToString(), "分 ", num3.ToString(), "秒" });
+			timePlayText = string.Concat(new string[] { playHours.ToString(), "時 ", playMinutes.ToString(), "分 ", playSeconds.ToString(), "秒" });
 		}
-		int timeDesigner = GameEngine.m_playerSystem.m_timeDesigner / 3600;
-		int num4 = GameEngine.m_playerSystem.m_timeDesigner % 3600;
-		int num5 = num4 / 60;
-		int num6 = num4 % 60;
+		int designerHours = GameEngine.m_playerSystem.m_timeDesigner / 3600;
+		int designerRemainder = GameEngine.m_playerSystem.m_timeDesigner % 3600;
+		int designerMinutes = designerRemainder / 60;
+		int designerSeconds = designerRemainder % 60;
 		// The colon form is only a default. Each language branch below replaces it, so it shows
 		// only when the language is not one of the three languages.
-		str3 = string.Concat(new string[] { timeDesigner.ToString(), ":", num5.ToString(), ":", num6.ToString() });
+		timeDesignerText = string.Concat(new string[] { designerHours.ToString(), ":", designerMinutes.ToString(), ":", designerSeconds.ToString() });
 		if (this.m_currentLanguage == LANGUAGE_ENGLISH)
 		{
-			str3 = string.Concat(new string[] { timeDesigner.ToString(), "h ", num5.ToString(), "m ", num6.ToString(), "s" });
+			timeDesignerText = string.Concat(new string[] { designerHours.ToString(), "h ", designerMinutes.ToString(), "m ", designerSeconds.ToString(), "s" });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_SIMPLIFIED)
 		{
-			str3 = string.Concat(new string[] { timeDesigner.ToString(), "时 ", num5.ToString(), "分 ", num6.ToString(), "秒" });
+			timeDesignerText = string.Concat(new string[] { designerHours.ToString(), "时 ", designerMinutes.ToString(), "分 ", designerSeconds.ToString(), "秒" });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL)
 		{
-			str3 = string.Concat(new string[] { timeDesigner.ToString(), "時 ", num5.ToString(), "分 ", num6.ToString(), "秒" });
+			timeDesignerText = string.Concat(new string[] { designerHours.ToString(), "時 ", designerMinutes.ToString(), "分 ", designerSeconds.ToString(), "秒" });
 		}
-		int timeMapEditor = GameEngine.m_playerSystem.m_timeMapEditor / 3600;
-		int num7 = GameEngine.m_playerSystem.m_timeMapEditor % 3600;
-		int num8 = num7 / 60;
-		int num9 = num7 % 60;
-		str4 = string.Concat(new string[] { timeMapEditor.ToString(), ":", num8.ToString(), ":", num9.ToString() });
+		int mapEditorHours = GameEngine.m_playerSystem.m_timeMapEditor / 3600;
+		int mapEditorRemainder = GameEngine.m_playerSystem.m_timeMapEditor % 3600;
+		int mapEditorMinutes = mapEditorRemainder / 60;
+		int mapEditorSeconds = mapEditorRemainder % 60;
+		timeMapEditorText = string.Concat(new string[] { mapEditorHours.ToString(), ":", mapEditorMinutes.ToString(), ":", mapEditorSeconds.ToString() });
 		if (this.m_currentLanguage == LANGUAGE_ENGLISH)
 		{
-			str4 = string.Concat(new string[] { timeMapEditor.ToString(), "h ", num8.ToString(), "m ", num9.ToString(), "s" });
+			timeMapEditorText = string.Concat(new string[] { mapEditorHours.ToString(), "h ", mapEditorMinutes.ToString(), "m ", mapEditorSeconds.ToString(), "s" });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_SIMPLIFIED)
 		{
-			str4 = string.Concat(new string[] { timeMapEditor.ToString(), "时 ", num8.ToString(), "分 ", num9.ToString(), "秒" });
+			timeMapEditorText = string.Concat(new string[] { mapEditorHours.ToString(), "时 ", mapEditorMinutes.ToString(), "分 ", mapEditorSeconds.ToString(), "秒" });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL)
 		{
-			str4 = string.Concat(new string[] { timeMapEditor.ToString(), "時 ", num8.ToString(), "分 ", num9.ToString(), "秒" });
+			timeMapEditorText = string.Concat(new string[] { mapEditorHours.ToString(), "時 ", mapEditorMinutes.ToString(), "分 ", mapEditorSeconds.ToString(), "秒" });
 		}
-		int timePractical = GameEngine.m_playerSystem.m_timePractical / 3600;
-		int num10 = GameEngine.m_playerSystem.m_timePractical % 3600;
-		int num11 = num10 / 60;
-		int num12 = num10 % 60;
-		str5 = string.Concat(new string[] { timePractical.ToString(), ":", num11.ToString(), ":", num12.ToString() });
+		int practicalHours = GameEngine.m_playerSystem.m_timePractical / 3600;
+		int practicalRemainder = GameEngine.m_playerSystem.m_timePractical % 3600;
+		int practicalMinutes = practicalRemainder / 60;
+		int practicalSeconds = practicalRemainder % 60;
+		timePracticalText = string.Concat(new string[] { practicalHours.ToString(), ":", practicalMinutes.ToString(), ":", practicalSeconds.ToString() });
 		if (this.m_currentLanguage == LANGUAGE_ENGLISH)
 		{
-			str5 = string.Concat(new string[] { timePractical.ToString(), "h ", num11.ToString(), "m ", num12.ToString(), "s" });
+			timePracticalText = string.Concat(new string[] { practicalHours.ToString(), "h ", practicalMinutes.ToString(), "m ", practicalSeconds.ToString(), "s" });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_SIMPLIFIED)
 		{
-			str5 = string.Concat(new string[] { timePractical.ToString(), "时 ", num11.ToString(), "分 ", num12.ToString(), "秒" });
+			timePracticalText = string.Concat(new string[] { practicalHours.ToString(), "时 ", practicalMinutes.ToString(), "分 ", practicalSeconds.ToString(), "秒" });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL)
 		{
-			str5 = string.Concat(new string[] { timePractical.ToString(), "時 ", num11.ToString(), "分 ", num12.ToString(), "秒" });
+			timePracticalText = string.Concat(new string[] { practicalHours.ToString(), "時 ", practicalMinutes.ToString(), "分 ", practicalSeconds.ToString(), "秒" });
 		}
-		int timeShopping = GameEngine.m_playerSystem.m_timeShopping / 3600;
-		int num13 = GameEngine.m_playerSystem.m_timeShopping % 3600;
-		int num14 = num13 / 60;
-		int num15 = num13 % 60;
-		str6 = string.Concat(new string[] { timeShopping.ToString(), ":", num14.ToString(), ":", num15.ToString() });
+		int shoppingHours = GameEngine.m_playerSystem.m_timeShopping / 3600;
+		int shoppingRemainder = GameEngine.m_playerSystem.m_timeShopping % 3600;
+		int shoppingMinutes = shoppingRemainder / 60;
+		int shoppingSeconds = shoppingRemainder % 60;
+		timeShoppingText = string.Concat(new string[] { shoppingHours.ToString(), ":", shoppingMinutes.ToString(), ":", shoppingSeconds.ToString() });
 		if (this.m_currentLanguage == LANGUAGE_ENGLISH)
 		{
-			str6 = string.Concat(new string[] { timeShopping.ToString(), "h ", num14.ToString(), "m ", num15.ToString(), "s" });
+			timeShoppingText = string.Concat(new string[] { shoppingHours.ToString(), "h ", shoppingMinutes.ToString(), "m ", shoppingSeconds.ToString(), "s" });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_SIMPLIFIED)
 		{
-			str6 = string.Concat(new string[] { timeShopping.ToString(), "时 ", num14.ToString(), "分 ", num15.ToString(), "秒" });
+			timeShoppingText = string.Concat(new string[] { shoppingHours.ToString(), "时 ", shoppingMinutes.ToString(), "分 ", shoppingSeconds.ToString(), "秒" });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL)
 		{
-			str6 = string.Concat(new string[] { timeShopping.ToString(), "時 ", num14.ToString(), "分 ", num15.ToString(), "秒" });
+			timeShoppingText = string.Concat(new string[] { shoppingHours.ToString(), "時 ", shoppingMinutes.ToString(), "分 ", shoppingSeconds.ToString(), "秒" });
 		}
 		if (this.m_currentLanguage == LANGUAGE_ENGLISH)
 		{
-			object[] objArray = new object[] { "Total Played Time ", this.getHighlightedText(str2), "\n", "Building Time ", this.getHighlightedText(str3), "\n", "Map Editor Time ", this.getHighlightedText(str4), "\n", "Rescue Time ", this.getHighlightedText(str5), "\n", "Shopping Time ", this.getHighlightedText(str6) };
 			// str is still empty at this point, so this concatenation only builds the five
 			// labelled lines.
-			str = string.Concat(str, string.Concat(objArray));
+			str = string.Concat(str, string.Concat(new object[] { "Total Played Time ", this.getHighlightedText(timePlayText), "\n", "Building Time ", this.getHighlightedText(timeDesignerText), "\n", "Map Editor Time ", this.getHighlightedText(timeMapEditorText), "\n", "Rescue Time ", this.getHighlightedText(timePracticalText), "\n", "Shopping Time ", this.getHighlightedText(timeShoppingText) }));
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_SIMPLIFIED)
 		{
-			string highlightedText = this.getHighlightedText(str2);
-			string str7 = this.getHighlightedText(str3);
-			string highlightedText1 = this.getHighlightedText(str4);
-			string str8 = this.getHighlightedText(str5);
-			string highlightedText2 = this.getHighlightedText(str6);
-			object[] objArray1 = new object[] { "总计游戏时间 ", highlightedText, "\n", "建造机器时间 ", str7, "\n", "地图创建时间 ", highlightedText1, "\n", "英雄救美时间 ", str8, "\n", "逛街购物时间 ", highlightedText2 };
-			str = string.Concat(str, string.Concat(objArray1));
+			str = string.Concat(str, string.Concat(new object[] { "总计游戏时间 ", this.getHighlightedText(timePlayText), "\n", "建造机器时间 ", this.getHighlightedText(timeDesignerText), "\n", "地图创建时间 ", this.getHighlightedText(timeMapEditorText), "\n", "英雄救美时间 ", this.getHighlightedText(timePracticalText), "\n", "逛街购物时间 ", this.getHighlightedText(timeShoppingText) }));
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL)
 		{
-			string str9 = this.getHighlightedText(str2);
-			string str10 = this.getHighlightedText(str3);
-			string highlightedText3 = this.getHighlightedText(str4);
-			string str11 = this.getHighlightedText(str5);
-			string highlightedText4 = this.getHighlightedText(str6);
-			object[] objArray2 = new object[] { "總計遊戲時間 ", str9, "\n", "建造機器時間 ", str10, "\n", "地圖創建時間 ", highlightedText3, "\n", "英雄救美時間 ", str11, "\n", "逛街购物時間 ", highlightedText4 };
-			str = string.Concat(str, string.Concat(objArray2));
+			str = string.Concat(str, string.Concat(new object[] { "總計遊戲時間 ", this.getHighlightedText(timePlayText), "\n", "建造機器時間 ", this.getHighlightedText(timeDesignerText), "\n", "地圖創建時間 ", this.getHighlightedText(timeMapEditorText), "\n", "英雄救美時間 ", this.getHighlightedText(timePracticalText), "\n", "逛街购物時間 ", this.getHighlightedText(timeShoppingText) }));
 		}
 		return str;
 	}
@@ -855,31 +839,21 @@ public partial class LanguageSystem
 		string str = string.Empty;
 		if (this.m_currentLanguage == LANGUAGE_ENGLISH)
 		{
-			object[] highlightedText = new object[] { "New ", this.getHighlightedText("Secrets"), " in ", this.getHighlightedText("Country Road"), " Levels.", "\n", "\n", "Free Items ", this.getHighlightedText("+Rabbit, +Air Propeller, +Jumper Kit"), "\n", "\n", "Added 4 New Leaderboards : ", "\n", "(Coins, Flying, Missions, Videos)" };
-			str = string.Concat(highlightedText);
+			str = string.Concat(new object[] { "New ", this.getHighlightedText("Secrets"), " in ", this.getHighlightedText("Country Road"), " Levels.", "\n", "\n", "Free Items ", this.getHighlightedText("+Rabbit, +Air Propeller, +Jumper Kit"), "\n", "\n", "Added 4 New Leaderboards : ", "\n", "(Coins, Flying, Missions, Videos)" });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_SIMPLIFIED)
 		{
-			string str1 = this.getHighlightedText("秘密");
-			string str2 = this.getHighlightedText("乡村小路");
-			string str3 = this.getHighlightedText("+小兔兔, +空气螺旋桨, +弹跳器");
-			object[] objArray = new object[] { "新的", str1, " 出现在 ", str2, " 任务中.", "\n", "\n", "免费赠送零件 ", str3, "\n", "\n", "新增4个英雄排行榜 : ", "\n", "(累积赚取，飞行记录，完成任务，观看影片)" };
-			str = string.Concat(objArray);
+			str = string.Concat(new object[] { "新的", this.getHighlightedText("秘密"), " 出现在 ", this.getHighlightedText("乡村小路"), " 任务中.", "\n", "\n", "免费赠送零件 ", this.getHighlightedText("+小兔兔, +空气螺旋桨, +弹跳器"), "\n", "\n", "新增4个英雄排行榜 : ", "\n", "(累积赚取，飞行记录，完成任务，观看影片)" });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_CHINESE_TRADITIONAL)
 		{
-			string highlightedText1 = this.getHighlightedText("秘密");
-			string highlightedText2 = this.getHighlightedText("鄉村小路");
-			string str4 = this.getHighlightedText("+小兔兔, +空氣螺旋槳, +彈跳器");
-			object[] objArray1 = new object[] { "新的", highlightedText1, " 出現在 ", highlightedText2, " 任務中.", "\n", "\n", "免費贈送零件 ", str4, "\n", "\n", "新增4個英雄排行榜 : ", "\n", "(累積賺取，飛行記錄，完成任務，觀看影片)" };
-			str = string.Concat(objArray1);
+			str = string.Concat(new object[] { "新的", this.getHighlightedText("秘密"), " 出現在 ", this.getHighlightedText("鄉村小路"), " 任務中.", "\n", "\n", "免費贈送零件 ", this.getHighlightedText("+小兔兔, +空氣螺旋槳, +彈跳器"), "\n", "\n", "新增4個英雄排行榜 : ", "\n", "(累積賺取，飛行記錄，完成任務，觀看影片)" });
 		}
 		else if (this.m_currentLanguage == LANGUAGE_FRENCH)
 		{
 			// This list has no "+Rabbit" entry, and "+Jumper Kit" is highlighted on its own with a
 			// leading space.
-			object[] highlightedText3 = new object[] { "New ", this.getHighlightedText("Secrets"), " in ", this.getHighlightedText("Country Road"), " Levels.", "\n", "\n", "Free Items ", this.getHighlightedText("+Air Propeller"), ", ", this.getHighlightedText(" +Jumper Kit"), "\n", "\n", "Added 4 New Leaderboards : ", "\n", "(Coins, Flying, Missions, Videos)" };
-			str = string.Concat(highlightedText3);
+			str = string.Concat(new object[] { "New ", this.getHighlightedText("Secrets"), " in ", this.getHighlightedText("Country Road"), " Levels.", "\n", "\n", "Free Items ", this.getHighlightedText("+Air Propeller"), ", ", this.getHighlightedText(" +Jumper Kit"), "\n", "\n", "Added 4 New Leaderboards : ", "\n", "(Coins, Flying, Missions, Videos)" });
 		}
 		return str;
 	}
