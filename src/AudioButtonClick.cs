@@ -53,8 +53,8 @@ public class AudioButtonClick : MonoBehaviour
         }
 
         // The pitch varies between 0.5 and 1.5, so repeated clicks don't sound the same.
-        float item = UnityEngine.Random.Range((float)0.5, (float)1.5);
-        setPitch(item);
+        float pitch = UnityEngine.Random.Range(0.5f, 1.5f);
+        setPitch(pitch);
 
         // The pitch is set even when effects are off, and only the playback is skipped.
         if (GameEngine.m_bAudioEffect == true)

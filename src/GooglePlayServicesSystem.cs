@@ -188,8 +188,6 @@ public class GooglePlayServicesSystem
     /// </summary>
     public static string getAchievementID(int achievementType)
     {
-        string achievementID = string.Empty;
-
         for (int a = 0; a < achievementTypes.Count; a++)
         {
             if (achievementTypes[a] == achievementType)
@@ -198,7 +196,7 @@ public class GooglePlayServicesSystem
             }
         }
 
-        return achievementID;
+        return string.Empty;
     }
 
     public static void unlockAndroidAchievenment(int achievementType)

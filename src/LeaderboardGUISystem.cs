@@ -27,16 +27,16 @@ public class LeaderboardGUISystem : PromptGUISystem
 		{
 			return;
 		}
-		Transform transforms = this.m_prefabGUI.transform;
+		Transform gui = this.m_prefabGUI.transform;
 		// Only the first Text found under the prefab receives the title.
-		Text componentInChildren = transforms.GetComponentInChildren<Text>();
-		if (componentInChildren == null)
+		Text title = gui.GetComponentInChildren<Text>();
+		if (title == null)
 		{
 			return;
 		}
 		// The font is set before the text so the Chinese glyphs come from a font that contains
 		// them.
-		GameEngine.m_languageSystem.setLanguageFont(componentInChildren);
-		componentInChildren.text = GameEngine.m_languageSystem.getLeaderboardTitle();
+		GameEngine.m_languageSystem.setLanguageFont(title);
+		title.text = GameEngine.m_languageSystem.getLeaderboardTitle();
 	}
 }
