@@ -2,10 +2,6 @@ using UnityEngine;
 
 public class LanguageButtonEvents : MonoBehaviour
 {
-    public LanguageButtonEvents()
-    {
-    }
-
     public void OnClickButtonQuit()
     {
         GameEngine.m_stateMachine.changeState(GameEngine.m_stateSetting);

@@ -6,10 +6,6 @@ using UnityEngine;
 /// </summary>
 public class LeaderButtonEvents : MonoBehaviour
 {
-	public LeaderButtonEvents()
-	{
-	}
-
 	/// <summary>
 	/// Hides the leaderboard GUI before switching back to the pre-level-selection state, then plays
 	/// the close sound.

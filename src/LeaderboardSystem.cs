@@ -4,15 +4,6 @@ public class LeaderboardSystem
 {
 	public static LeaderboardGUISystem m_GUI;
 
-	static LeaderboardSystem()
-	{
-		LeaderboardSystem.m_GUI = null;
-	}
-
-	public LeaderboardSystem()
-	{
-	}
-
 	/// <summary>
 	/// m_GUI stays null until showGUI first runs, so calling this before then dereferences null.
 	/// </summary>

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class LevelSelectionButtonEvents : MonoBehaviour
 {
-	public LevelSelectionButtonEvents()
-	{
-	}
-
 	public void OnClickAchievement()
 	{
 		GameEngine.m_audioSystem.playButtonClick();
