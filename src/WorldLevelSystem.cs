@@ -104,12 +104,12 @@ public partial class WorldLevelSystem
 			{
 				// Level 0
 				
-				int m_mapWidth= 7, m_mapHeight = 7;
+				int mapWidth= 7, mapHeight = 7;
 
 				// Width and height are appended together, so m_mapWidths and m_mapHeights stay the
 				// same length as the per-level lists below.
-				levelSystem.m_mapWidths.Add(m_mapWidth);
-				levelSystem.m_mapHeights.Add(m_mapHeight);
+				levelSystem.m_mapWidths.Add(mapWidth);
+				levelSystem.m_mapHeights.Add(mapHeight);
 				
 				// Each level gets its own new lists. The outer lists store references, so adding
 				// to a list that was already stored would change the level that owns it.
@@ -203,11 +203,11 @@ public partial class WorldLevelSystem
 				
 // Level 1
 				
-				m_mapWidth = 7; 
-				m_mapHeight = 7;
+				mapWidth = 7; 
+				mapHeight = 7;
 
-				levelSystem.m_mapWidths.Add(m_mapWidth);
-				levelSystem.m_mapHeights.Add(m_mapHeight);
+				levelSystem.m_mapWidths.Add(mapWidth);
+				levelSystem.m_mapHeights.Add(mapHeight);
 				
 				// The same local variables are reused for this level but point to new lists, so
 				// level 0's stored lists are not touched.
@@ -309,12 +309,12 @@ public partial class WorldLevelSystem
 				
 // LEVEL 2
 				
-				m_mapWidth = 7; 
-				m_mapHeight = 7;
+				mapWidth = 7; 
+				mapHeight = 7;
 
 				// Levels 0 to 3 are all 7 by 7. Only the last level in this method is larger.
-				levelSystem.m_mapWidths.Add(m_mapWidth);
-				levelSystem.m_mapHeights.Add(m_mapHeight);
+				levelSystem.m_mapWidths.Add(mapWidth);
+				levelSystem.m_mapHeights.Add(mapHeight);
 				
 				terrainTypes 		= new List<int>();
 				terrainPositions 	= new List<Vector3>();
@@ -421,11 +421,11 @@ public partial class WorldLevelSystem
 
 // Level 3
 				
-				m_mapWidth = 7; 
-				m_mapHeight = 7;
+				mapWidth = 7; 
+				mapHeight = 7;
 
-				levelSystem.m_mapWidths.Add(m_mapWidth);
-				levelSystem.m_mapHeights.Add(m_mapHeight);
+				levelSystem.m_mapWidths.Add(mapWidth);
+				levelSystem.m_mapHeights.Add(mapHeight);
 				
 				terrainTypes 		= new List<int>();
 				terrainPositions 	= new List<Vector3>();
@@ -532,11 +532,11 @@ public partial class WorldLevelSystem
 
 // LEVEL 4
 				
-				m_mapWidth = 9;
-				m_mapHeight = 9;
+				mapWidth = 9;
+				mapHeight = 9;
 				
-				levelSystem.m_mapWidths.Add(m_mapWidth);
-				levelSystem.m_mapHeights.Add(m_mapHeight);
+				levelSystem.m_mapWidths.Add(mapWidth);
+				levelSystem.m_mapHeights.Add(mapHeight);
 				
 				terrainTypes 		= new List<int>();
 				terrainPositions 	= new List<Vector3>();
