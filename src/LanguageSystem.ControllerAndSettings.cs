@@ -1,4 +1,3 @@
-using System.Resources;
 using UnityEngine;
 
 public partial class LanguageSystem
